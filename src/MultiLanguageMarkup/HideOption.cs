@@ -1,0 +1,7 @@
+using System.Windows;
+using System.Windows.Markup;
+
+namespace MultiLanguageMarkup
+{
+    enum HideOption { node, tree, none };
+}
