@@ -68,6 +68,9 @@ namespace Alrinor
 
             client = new AlrinorCommunication(streamMutex);
 
+            // The connect button is the one control whose text comes from ml_string.
+            MLRuntime.MLRuntime.LanguageChanged += () => buttonConnect.Content = connected ? ml.ml_string(7, "Disconnect") : ml.ml_string(6, "Connect");
+
             chkBoxAutoStartEvent.IsChecked = AlrinorConfig.Instance.GetRegistryValue<bool>("AutoStartEvent");
             #region --- read server config
 
@@ -159,6 +162,8 @@ namespace Alrinor
                 // and labels are updated, so passings are added in arrival order.
                 Application.Current.Dispatcher.Invoke(() =>
                     {
+                        int lastRow = listPassing.Count - 1;
+
                         // A row whose Id is already listed is not added again. The passing is
                         // still forwarded to the host program and still scrolled to below.
                         if (listPassing.Count(x => x.Id == row.Id) == 0)
@@ -181,9 +186,9 @@ namespace Alrinor
 
                         // If the last row was selected, the selection moves on to the newly added
                         // row so it follows the stream.
-                        if (dataGrid.SelectedIndex == listPassing.Count() - 1)
+                        if (lastRow >= 0 && dataGrid.SelectedIndex == lastRow)
                         {
-                            dataGrid.SelectedIndex = listPassing.Count();
+                            dataGrid.SelectedIndex = listPassing.Count - 1;
                         }
                     });
             };
@@ -311,6 +316,7 @@ namespace Alrinor
                 buttonConnect.Content = ml.ml_string(6, "Connect");
                 connected = false;
 
+                receiving = false;
                 client.StopAcquisition();
                 SendMessageClass.SendMessageWithData(callHandle, "ALRINOR:STOP", windowHandle);
                 AcquisitionStopped();
