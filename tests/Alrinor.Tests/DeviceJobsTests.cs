@@ -39,7 +39,8 @@ namespace Alrinor.Tests
 
         public async Task DisposeAsync()
         {
-            client.CloseConnection();
+            // A closed connection has no client left, and is not closed twice.
+            if (client.TimingClient != null) client.CloseConnection();
             await host.StopAsync();
             await host.DisposeAsync();
         }
