@@ -272,7 +272,15 @@ namespace Alrinor
                 PelvaNor.Alrinor.CmdStopPassings cmd = new PelvaNor.Alrinor.CmdStopPassings();
                 PelvaNor.Alrinor.PassingRequest passingRequest = new PelvaNor.Alrinor.PassingRequest();
                 passingRequest.Stop = cmd;
-                this.passing.RequestStream.WriteAsync(passingRequest);
+                try
+                {
+                    this.passing.RequestStream.WriteAsync(passingRequest).GetAwaiter().GetResult();
+                }
+                catch (Grpc.Core.RpcException)
+                {
+                    // The stream has already ended (connection closed, or device gone): nothing
+                    // is left to stop.
+                }
             }
         }
 
@@ -284,7 +292,7 @@ namespace Alrinor
             time.Utc = Google.Protobuf.WellKnownTypes.Timestamp.FromDateTimeOffset(DateTimeOffset.Now);
             setTime.Manual = time;
             request.SetTime = setTime;
-            this.command.RequestStream.WriteAsync(request);
+            this.command.RequestStream.WriteAsync(request).GetAwaiter().GetResult();
         }
 
         public void NewFile()
@@ -292,7 +300,7 @@ namespace Alrinor
             PelvaNor.Alrinor.CmdNewFile cmd = new PelvaNor.Alrinor.CmdNewFile();
             PelvaNor.Alrinor.CommandRequest request = new PelvaNor.Alrinor.CommandRequest();
             request.NewFile = cmd;
-            this.command.RequestStream.WriteAsync(request);
+            this.command.RequestStream.WriteAsync(request).GetAwaiter().GetResult();
         }
 
         public class PassingEventArgs : EventArgs

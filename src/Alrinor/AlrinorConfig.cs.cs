@@ -40,7 +40,7 @@ namespace Alrinor
 
             //  Check if config file already exists.
 
-            var currentConfig = Path.Combine(DataPath, configName).Replace("exe", "dll");
+            var currentConfig = Path.Combine(DataPath, configName);
             if (File.Exists(currentConfig))
             {
                 if (!XMLValidator(currentConfig))

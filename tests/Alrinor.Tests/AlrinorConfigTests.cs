@@ -9,8 +9,8 @@ namespace Alrinor.Tests
         static AlrinorConfigTests()
         {
             // The user's copy of the settings goes beside the application data folder, which must
-            // exist: here, a folder of the test's own.
-            var config = Path.Combine(Path.GetTempPath(), "alrinor-tests-" + Guid.NewGuid().ToString("N"), "config");
+            // exist: here, a folder of the test's own, whose name holds "exe" as a path may.
+            var config = Path.Combine(Path.GetTempPath(), "alrinor-tests-exe-" + Guid.NewGuid().ToString("N"), "config");
             Directory.CreateDirectory(config);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
         }

@@ -19,7 +19,7 @@ namespace Alrinor.Tests
     public class DeviceJobsTests : IAsyncLifetime
     {
         private const int Offset = 3600;
-        // Some requests are written without being awaited: time for the device to take them.
+        // The device takes a request a moment after it is written: time for it to do so.
         private static readonly TimeSpan Settle = TimeSpan.FromMilliseconds(500);
         private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
 
@@ -107,6 +107,20 @@ namespace Alrinor.Tests
         }
 
         [Fact]
+        public void StopAcquisition_ThenStartRightAway_TheStartIsTaken()
+        {
+            Assert.True(client.OpenConnection(address));
+            client.StartAcquisition(false);
+
+            client.StopAcquisition();
+            client.StartAcquisition(false);
+            Thread.Sleep(Settle);
+            device.Detect("AGAIN", -50, 1);
+
+            Assert.Equal("AGAIN", Next().Transponder.Id);
+        }
+
+        [Fact]
         public void ReloadData_BringsEveryPassingOfTheCurrentFile()
         {
             device.Detect("A", -50, 1);
@@ -148,6 +162,18 @@ namespace Alrinor.Tests
         }
 
         [Fact]
+        public void SetPcTime_ThenNewFileRightAway_BothAreTaken()
+        {
+            device.SetTime(DateTime.UtcNow.AddHours(1));
+            Assert.True(client.OpenConnection(address));
+
+            client.SetPcTime();
+            client.NewFile();
+
+            WaitFor(() => device.FileNo == 2 && Math.Abs((device.UtcNow - DateTime.UtcNow).TotalSeconds) < 1);
+        }
+
+        [Fact]
         public void OpenConnection_WhereNothingListens_ReturnsFalse()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
@@ -167,6 +193,8 @@ namespace Alrinor.Tests
 
             Assert.Same(closing, await Task.WhenAny(closing, Task.Delay(Timeout)));
             Assert.True(await closing);
+            // Disconnecting stops the acquisition after the connection is closed.
+            client.StopAcquisition();
         }
     }
 }
