@@ -27,7 +27,7 @@ namespace Alrinor
 
             // Set when an existing copy fails to parse. That copy is deleted and a fresh one
             // taken, and the Database setting is later set to Error.
-            bool ValidConfig = false;
+            bool InvalidConfig = false;
 
             // The config name always follows the .dll name, e.g. App.exe gives App.dll.config.
             executablePath = Path.ChangeExtension( Assembly.GetExecutingAssembly().Location,".dll");
@@ -45,7 +45,7 @@ namespace Alrinor
             {
                 if (!XMLValidator(currentConfig))
                 {
-                    ValidConfig = true;
+                    InvalidConfig = true;
                     try
                     {
                         File.Delete(currentConfig);
@@ -121,7 +121,7 @@ namespace Alrinor
 
             SetRegistryValue<string>(userSetting, "Version", Version);
 
-            if (ValidConfig)
+            if (InvalidConfig)
             {
                 SetRegistryValue<String>("Database", "Error");
             }

@@ -14,14 +14,14 @@ namespace Alrinor
 
             // Stays 0 when there are no arguments or the first isn't an integer; later arguments
             // are ignored.
-            int ParticipantID = 0;
+            int callHandle = 0;
             if (e.Args.Length != 0)
             {
-                int.TryParse(e.Args[0], out ParticipantID);
+                int.TryParse(e.Args[0], out callHandle);
             }
 
 
-            MainWindow = new MainWindow(ParticipantID);
+            MainWindow = new MainWindow(callHandle);
             MainWindow.Show();
 
 
