@@ -59,7 +59,7 @@ namespace Alrinor
                 this.StartTasks();
                 this.RequestStatus();
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 this.CloseConnection();
                 return false;
@@ -122,7 +122,7 @@ namespace Alrinor
                         }
                         CurrentTimeEvent?.Invoke(this, new CurrentTimeEventArgs(response.Status.Time.ToString()));
                     }
-                    catch (Exception e)
+                    catch (Exception)
                     {
                         continue;
                     }
@@ -172,7 +172,7 @@ namespace Alrinor
                         }
                         PassageEvent?.Invoke(this, new PassingEventArgs(response.Passing));
                     }
-                    catch (Exception e)
+                    catch (Exception)
                     {
                         continue;
                     }

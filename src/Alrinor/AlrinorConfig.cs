@@ -201,7 +201,7 @@ namespace Alrinor
             }
             // Fallback for a missing or unparsable value: -1 for numbers, false for bool,
             // otherwise the empty-string conversion, or -1 if that throws.
-            if (typeof(T) == typeof(int) || typeof(T) == typeof(int) || typeof(T) == typeof(Double) || typeof(T) == typeof(float) || typeof(T) == typeof(long))
+            if (typeof(T) == typeof(int) || typeof(T) == typeof(Double) || typeof(T) == typeof(float) || typeof(T) == typeof(long))
             {
                 return (T)converter.ConvertFromString("-1");
             }
@@ -264,7 +264,7 @@ namespace Alrinor
             else
             {
 
-                if (typeof(T) == typeof(int) || typeof(T) == typeof(int) || typeof(T) == typeof(Double) || typeof(T) == typeof(float) || typeof(T) == typeof(long))
+                if (typeof(T) == typeof(int) || typeof(T) == typeof(Double) || typeof(T) == typeof(float) || typeof(T) == typeof(long))
                 {
                     return (T)converter.ConvertFromString("-1");
                 }

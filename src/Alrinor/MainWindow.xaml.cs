@@ -277,7 +277,7 @@ namespace Alrinor
         {
             try
             {
-                IPAddress address = IPAddress.Parse(ipaddr);
+                IPAddress.Parse(ipaddr);
                 return true;
             }
             catch (Exception ex)
@@ -375,7 +375,7 @@ namespace Alrinor
 
         private bool Connect(string ipAddr)
         {
-            return (client.OpenConnection(ipAddr));
+            return client.OpenConnection(ipAddr);
         }
         
         public void Disconnect()
